@@ -1,0 +1,24 @@
+using FWUpdater.Properties;
+using System.IO.Ports;
+using System.Management;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+
+namespace FWUpdater
+{
+    /// <summary>
+    /// Sequential layout marshals x then y back to back: 24 + 24 = 48 bytes.
+    /// </summary>
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet = System.Runtime.InteropServices.CharSet.Ansi)]
+    internal struct EccPoint
+    {
+        /// <summary>
+        /// Marshalled as 24 inline bytes, not a pointer; y starts at offset 24.
+        /// </summary>
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 24)]
+        public byte[] x;
+        [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 24)]
+        public byte[] y;
+    }
+}

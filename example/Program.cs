@@ -1,5 +1,8 @@
 using System;
+using System.Drawing;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using FWUpdater.Properties;
 
 namespace FWUpdater.Example
 {
@@ -27,6 +30,13 @@ namespace FWUpdater.Example
             finally
             {
                 Marshal.FreeHGlobal(buffer);
+            }
+            foreach (PropertyInfo property in typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                if (property.PropertyType != typeof(Bitmap))
+                    continue;
+                Bitmap bitmap = (Bitmap)property.GetValue(null);
+                Console.WriteLine(property.Name + ": " + bitmap.Width + " x " + bitmap.Height);
             }
             return 0;
         }

@@ -1,9 +1,4 @@
-using FWUpdater.Properties;
-using System.IO.Ports;
-using System.Management;
 using System.Runtime.InteropServices;
-using System.Security.Cryptography;
-using System.Windows.Forms;
 
 namespace FWUpdater
 {
